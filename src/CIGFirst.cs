@@ -39,10 +39,9 @@ public class CIGFirst : MonoBehaviour
 
     void Start()
     {
-     // Reading Instance is what creates the interstitial manager; the value itself is not needed.
-     object manager = Singleton<VCIS2InterstitialManager>.Instance;
-     string.Format("We have to use dummy!", manager);
-     Singleton<VCIS2VideoManager>.Instance.InitProviders();
+        // Reading Instance is what creates the interstitial manager; the value itself is not needed.
+        _ = Singleton<VCIS2InterstitialManager>.Instance;
+        Singleton<VCIS2VideoManager>.Instance.InitProviders();
     }
 
     // --------------------------------     [ PRIVATE DATA MEMBERS ] --------------------------------- ///
