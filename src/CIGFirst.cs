@@ -21,7 +21,7 @@ public class CIGFirst : MonoBehaviour
         if ((persistentManagerPrefabs != null) && !_persistentManagerPrefabsLoaded) {
             foreach (GameObject managerPrefab in persistentManagerPrefabs) {
                 if (managerPrefab != null) {
-                    UnityEngine.Object manager = GameObject.Instantiate(managerPrefab) as GameObject;
+                    UnityEngine.Object manager = GameObject.Instantiate(managerPrefab);
                     // avoid clone annotations in the name of the instances, makes debugging easier
                     if (manager.name.Contains("Clone")) {
                         manager.name = managerPrefab.name;
