@@ -16,7 +16,7 @@ public class CIGFirstTests
         Player.Main(prefabs);
 
         Assert.AreEqual("1.234,5", 1234.5.ToString("N1"));
-        Assert.AreEqual(-1, Screen.sleepTimeout);
+        Assert.AreEqual(SleepTimeout.NeverSleep, Screen.sleepTimeout);
         string run = "VCIS2: no video providers served here\nAudioManager, SaveManager\n";
         Assert.AreEqual("Null prefab in CIGFirst\n" + run + run, console.ToString());
     }
